@@ -7,7 +7,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
     {
         public static string VerifyUserToken()
         {
-            string strToken = HttpContext.Current.Request.Headers["Token"];
+            string strToken = System.ServiceModel.Web.WebOperationContext.Current.IncomingRequest.Headers["Token"];
             ITokenValidator _tokenValidator = new TokenValidator();
             // IsValid throws when the token has no cache entry, so "InvalidToken" is returned only
             // when an entry exists but its value differs.
