@@ -152,14 +152,12 @@ namespace InternalServices
 
         public DTONameValue[] getAllParticipants(int UserId, string SearchText)
         {
-            return Users.All.Where(user => Holds(user.UserName, SearchText))
-                .Select(user => NameValue(user.UserName, user.Id.ToString())).ToArray();
+            return UsersNamed(SearchText, user => user.Id.ToString());
         }
 
         public DTONameValue[] notificationTo(int UserId, string SearchText)
         {
-            return Users.All.Where(user => Holds(user.UserName, SearchText))
-                .Select(user => NameValue(user.UserName, user.Email)).ToArray();
+            return UsersNamed(SearchText, user => user.Email);
         }
 
         public string GetUserBUGroups(int userID)
@@ -203,6 +201,12 @@ namespace InternalServices
         private static bool Holds(string value, string text)
         {
             return value != null && value.IndexOf(text ?? "", StringComparison.OrdinalIgnoreCase) >= 0;
+        }
+
+        // The users whose name holds the text, each with the value that the caller picks.
+        private static DTONameValue[] UsersNamed(string SearchText, Func<User, string> value)
+        {
+            return Users.All.Where(user => Holds(user.UserName, SearchText)).Select(user => NameValue(user.UserName, value(user))).ToArray();
         }
 
         private static DTONameValue NameValue(string name, string value)
