@@ -8,6 +8,8 @@ namespace smartBrokerSuiteIB_V1_Wrapper
 {
     [AspNetCompatibilityRequirements(RequirementsMode
       =AspNetCompatibilityRequirementsMode.Allowed)]
+    // One instance a call, as each call makes and closes its own clients in userOBJ and activityOBJ.
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall)]
     public class MobileService : IMobileServiceV1, ISystemService
     {
 
@@ -29,6 +31,8 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                     System.Web.HttpRuntime.Cache.Remove(tokenString);
                     System.Web.HttpRuntime.Cache.Add(tokenString, tokenString, null, System.Web.Caching.Cache.NoAbsoluteExpiration,
                         TimeSpan.FromDays(7), System.Web.Caching.CacheItemPriority.NotRemovable, null);
+                    System.Web.HttpRuntime.Cache.Add("UserId" + tokenString, this.userOBJ.getUserProfile(cred.User, cred.Domain).UserInfo.USERID, null,
+                        System.Web.Caching.Cache.NoAbsoluteExpiration, TimeSpan.FromDays(7), System.Web.Caching.CacheItemPriority.NotRemovable, null);
                     token.Add(tokenString);
                     serviceReponse.Status = "Success";
                     serviceReponse.Message = "User Authenticated";
@@ -48,6 +52,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.userOBJ);
             return serviceReponse;
         }
 
@@ -65,6 +70,10 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                     serviceReponse.Status = "Success";
                     serviceReponse.Message = "User Profile Details";
                     userProfileOBJ = userOBJ.getUserProfile(UserName, Domain);
+                    if (!Common.IsTokenUser(userProfileOBJ.UserInfo.USERID))
+                    {
+                        throw new ApplicationException("Invalid token");
+                    }
                     userProfileList.Add(userProfileOBJ);
                     serviceReponse.Data = userProfileList;
                 }
@@ -82,6 +91,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.userOBJ);
             return serviceReponse;
         }
 
@@ -93,7 +103,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
             try
             {
                 string ifValid = Common.VerifyUserToken();
-                if (ifValid == "ValidToken")
+                if (ifValid == "ValidToken" && Common.IsTokenUser(Convert.ToInt32(UserId)))
                 {
                     serviceReponse.Status = "Success";
                     serviceReponse.Message = "All Call-Notes";
@@ -114,6 +124,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -131,7 +142,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
             try
             {
                 string ifValid = Common.VerifyUserToken();
-                if (ifValid == "ValidToken")
+                if (ifValid == "ValidToken" && Common.IsTokenUser(Convert.ToInt32(UserId)))
                 {
                     serviceReponse.Status = "Success";
                     serviceReponse.Message = "Activity for activity ID";
@@ -153,6 +164,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -166,7 +178,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
             try
             {
                 string ifValid = Common.VerifyUserToken();
-                if (ifValid == "ValidToken")
+                if (ifValid == "ValidToken" && Common.IsTokenUser(Convert.ToInt32(UserId)))
                 {
                     serviceReponse.Status = "Success";
                     serviceReponse.Message = "Activities";
@@ -187,6 +199,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -198,7 +211,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
             try
             {
                 string ifValid = Common.VerifyUserToken();
-                if (ifValid == "ValidToken")
+                if (ifValid == "ValidToken" && Common.IsTokenUser(dtoOBJ.UserId))
                 {
                     serviceReponse.Status = "Success";
                     result = this.activityOBJ.addCallNote(dtoOBJ);
@@ -219,6 +232,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -230,7 +244,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
             try
             {
                 string ifValid = Common.VerifyUserToken();
-                if (ifValid == "ValidToken")
+                if (ifValid == "ValidToken" && Common.IsTokenUser(dtoOBJ.UserId))
                 {
                     serviceReponse.Status = "Success";
                     result = this.activityOBJ.updateCallNote(dtoOBJ);
@@ -251,6 +265,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -262,7 +277,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
             try
             {
                 string ifValid = Common.VerifyUserToken();
-                if (ifValid == "ValidToken")
+                if (ifValid == "ValidToken" && Common.IsTokenUser(Convert.ToInt32(UserId)))
                 {
                     serviceReponse.Status = "Success";
                     result = this.activityOBJ.deleteCallNote(CallNoteId, Convert.ToInt32(UserId));
@@ -283,6 +298,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -294,7 +310,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
             try
             {
                 string ifValid = Common.VerifyUserToken();
-                if (ifValid == "ValidToken")
+                if (ifValid == "ValidToken" && Common.IsTokenUser(Convert.ToInt32(UserId)))
                 {
                     serviceReponse.Status = "Success";
                     serviceReponse.Message = "Companies";
@@ -315,6 +331,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -326,7 +343,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
             try
             {
                 string ifValid = Common.VerifyUserToken();
-                if (ifValid == "ValidToken")
+                if (ifValid == "ValidToken" && Common.IsTokenUser(Convert.ToInt32(UserId)))
                 {
                     serviceReponse.Status = "Success";
                     serviceReponse.Message = "Contacts";
@@ -347,6 +364,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -358,7 +376,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
             try
             {
                 string ifValid = Common.VerifyUserToken();
-                if (ifValid == "ValidToken")
+                if (ifValid == "ValidToken" && Common.IsTokenUser(Convert.ToInt32(UserId)))
                 {
                     serviceReponse.Status = "Success";
                     serviceReponse.Message = "Tags";
@@ -379,6 +397,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -390,7 +409,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
             try
             {
                 string ifValid = Common.VerifyUserToken();
-                if (ifValid == "ValidToken")
+                if (ifValid == "ValidToken" && Common.IsTokenUser(Convert.ToInt32(UserId)))
                 {
                     serviceReponse.Status = "Success";
                     serviceReponse.Message = "Tags";
@@ -411,6 +430,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -423,7 +443,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
             try
             {
                 string ifValid = Common.VerifyUserToken();
-                if (ifValid == "ValidToken")
+                if (ifValid == "ValidToken" && Common.IsTokenUser(Convert.ToInt32(UserId)))
                 {
                     serviceReponse.Status = "Success";
                     serviceReponse.Message = "Participants";
@@ -444,6 +464,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -455,7 +476,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
             try
             {
                 string ifValid = Common.VerifyUserToken();
-                if (ifValid == "ValidToken")
+                if (ifValid == "ValidToken" && Common.IsTokenUser(Convert.ToInt32(UserId)))
                 {
                     serviceReponse.Status = "Success";
                     serviceReponse.Message = "Participants";
@@ -476,6 +497,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -508,6 +530,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -519,7 +542,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
             try
             {
                 string ifValid = Common.VerifyUserToken();
-                if (ifValid == "ValidToken")
+                if (ifValid == "ValidToken" && Common.IsTokenUser(Convert.ToInt32(userID)))
                 {
                     serviceReponse.Status = "Success";
                     serviceReponse.Message = "Participants";
@@ -540,6 +563,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -551,7 +575,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
             try
             {
                 string ifValid = Common.VerifyUserToken();
-                if (ifValid == "ValidToken")
+                if (ifValid == "ValidToken" && Common.IsTokenUser(dtoOBJ.UserId))
                 {
                     serviceReponse.Status = "Success";
                     result = this.activityOBJ.saveDraft(dtoOBJ);
@@ -572,6 +596,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -605,6 +630,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -641,6 +667,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -653,7 +680,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
             try
             {
                 string ifValid = Common.VerifyUserToken();
-                if (ifValid == "ValidToken")
+                if (ifValid == "ValidToken" && Common.IsTokenUser(UserID))
                 {
                     serviceReponse.Status = "Success";
                     dropdown = this.activityOBJ.fillDropdownForDraft(UserID);
@@ -674,6 +701,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.activityOBJ);
             return serviceReponse;
         }
 
@@ -700,6 +728,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.userOBJ);
             return serviceReponse;
         }
 
@@ -719,6 +748,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 Common.AddTextToFile(exp.Message);
                 Common.AddTextToFile(exp.StackTrace);
             }
+            Common.CloseClient(this.userOBJ);
             return tokenString;
         }
 

@@ -13,7 +13,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
         private IList<T> _data = new List<T>();
 
         [DataMember]
-        public IList<T> Data;
+        public IList<T> Data { get { return _data; } set { _data = value; } }
 
         [DataMember]
         public string Status { get; set; }

@@ -9,13 +9,14 @@ namespace smartBrokerSuiteIB_V1_Wrapper.Tests
 {
     /// <summary>
     /// Calls the running service over HTTP as a mobile app does (test.sh starts it with the
-    /// stand-in for the internal services); user 1 is asmith in stubs/InternalServices/users.csv.
+    /// stand-in for the internal services); user 1 is asmith and user 2 bjones in stubs/InternalServices/users.csv.
     /// </summary>
     public class MobileServiceTests
     {
         private const string BaseUrl = "http://127.0.0.1:8090/MobileService.svc/";
         private static readonly HttpClient Http = new HttpClient();
         private static readonly string Token = SignIn("Marine#2026").GetProperty("Data")[0].GetString();
+        private static readonly string TokenOfUser2 = SignIn("Cargo!77", "bjones").GetProperty("Data")[0].GetString();
 
         private static JsonElement Send(HttpMethod method, string path, object body, string token)
         {
@@ -37,14 +38,14 @@ namespace smartBrokerSuiteIB_V1_Wrapper.Tests
             return Send(HttpMethod.Get, path, null, token ?? Token);
         }
 
-        private static JsonElement Post(string path, object body)
+        private static JsonElement Post(string path, object body, string token = null)
         {
-            return Send(HttpMethod.Post, path, body, Token);
+            return Send(HttpMethod.Post, path, body, token ?? Token);
         }
 
-        private static JsonElement SignIn(string password)
+        private static JsonElement SignIn(string password, string user = "asmith")
         {
-            return Send(HttpMethod.Post, "authenticateUser", new { User = "asmith", Password = password, Domain = "IBROKERS" }, null);
+            return Send(HttpMethod.Post, "authenticateUser", new { User = user, Password = password, Domain = "IBROKERS" }, null);
         }
 
         private static JsonElement[] Data(JsonElement response)
@@ -64,9 +65,15 @@ namespace smartBrokerSuiteIB_V1_Wrapper.Tests
             return text + " " + Guid.NewGuid().ToString("N");
         }
 
-        private static string AddCallNote(object note)
+        private static string AddCallNote(object note, string token = null)
         {
-            return Message(Post("addCallNote", note));
+            return Message(Post("addCallNote", note, token));
+        }
+
+        private static void AssertRefused(JsonElement response)
+        {
+            Assert.Equal("Failed", response.GetProperty("Status").GetString());
+            Assert.Equal("Invalid token", response.GetProperty("Message").GetString());
         }
 
         private static string[] Subjects(JsonElement response)
@@ -129,6 +136,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper.Tests
             Assert.Equal("asmith@ibrokers.example", user.GetProperty("USEREMAIL").GetString());
             Assert.Equal("Marine", user.GetProperty("USERBU").GetProperty("BUName").GetString());
             Assert.Equal("Failed", Get("getUserProfile/nobody/IBROKERS").GetProperty("Status").GetString());
+            AssertRefused(Get("getUserProfile/bjones/IBROKERS"));
         }
 
         [Fact]
@@ -149,9 +157,11 @@ namespace smartBrokerSuiteIB_V1_Wrapper.Tests
         public void GetAllActivities_ListsOnlyTheUsersNotes()
         {
             string subject = Unique("Cargo claim");
-            AddCallNote(new { UserId = 2, Subject = subject });
-            Assert.Contains(subject, Subjects(Get("getAllActivities/2")));
+            AddCallNote(new { UserId = 2, Subject = subject }, TokenOfUser2);
+            Assert.Contains(subject, Subjects(Get("getAllActivities/2", TokenOfUser2)));
             Assert.DoesNotContain(subject, Subjects(Get("getAllActivities/1")));
+            AssertRefused(Get("getAllActivities/2"));
+            AssertRefused(Post("addCallNote", new { UserId = 2, Subject = subject }));
         }
 
         [Fact]
@@ -179,18 +189,23 @@ namespace smartBrokerSuiteIB_V1_Wrapper.Tests
             string key = AddCallNote(new { UserId = 1, Subject = Unique("Short-lived") });
             Assert.EndsWith("deleted", Message(Get("deleteCallNote/" + key + "/1")));
             Assert.StartsWith("No call note", Message(Get("deleteCallNote/" + key + "/1")));
+
+            string subjectOfUser2 = Unique("Not asmith's");
+            string keyOfUser2 = AddCallNote(new { UserId = 2, Subject = subjectOfUser2 }, TokenOfUser2);
+            AssertRefused(Get("deleteCallNote/" + keyOfUser2 + "/2"));
+            Assert.Equal(subjectOfUser2, Subjects(Get("searchActivityById/2/" + keyOfUser2, TokenOfUser2)).Single());
         }
 
         [Fact]
         public void Drafts_AreSavedListedReadAndDeleted()
         {
             string subject = Unique("Draft");
-            string key = Message(Post("saveDraft", new { UserId = 4, Subject = subject }));
-            Assert.Equal(key, Message(Post("saveDraft", new { CommonKey = key, UserId = 4, Subject = subject + " v2" })));
-            Assert.Contains(key + "|" + subject + " v2", Data(Get("fillDropdownForDraft?UserID=4")).Select(entry => entry.GetString()));
+            string key = Message(Post("saveDraft", new { UserId = 1, Subject = subject }));
+            Assert.Equal(key, Message(Post("saveDraft", new { CommonKey = key, UserId = 1, Subject = subject + " v2" })));
+            Assert.Contains(key + "|" + subject + " v2", Data(Get("fillDropdownForDraft?UserID=1")).Select(entry => entry.GetString()));
             Assert.Equal(subject + " v2", Subjects(Get("getDraft/" + key)).Single());
             Assert.EndsWith("deleted", Message(Get("deleteDraft/" + key)));
-            Assert.DoesNotContain(Data(Get("fillDropdownForDraft?UserID=4")), entry => entry.GetString().StartsWith(key));
+            Assert.DoesNotContain(Data(Get("fillDropdownForDraft?UserID=1")), entry => entry.GetString().StartsWith(key));
         }
 
         [Fact]
@@ -206,7 +221,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper.Tests
         {
             string contact = Unique("Maria");
             AddCallNote(new { UserId = 1, Subject = "One", CompanyID = 77, ContactName = contact });
-            AddCallNote(new { UserId = 2, Subject = "Two", CompanyID = 77, ContactName = contact });
+            AddCallNote(new { UserId = 2, Subject = "Two", CompanyID = 77, ContactName = contact }, TokenOfUser2);
             AddCallNote(new { UserId = 1, Subject = "Three", CompanyID = 78, ContactName = contact + " Jr" });
             Assert.Equal(new[] { contact + "=" + contact }, Names(Get("bindContactAutoCompleteByCompany/1/77/" + contact.Split(' ')[1])));
         }
@@ -215,12 +230,12 @@ namespace smartBrokerSuiteIB_V1_Wrapper.Tests
         public void Tags_AreTheDistinctTagsOfTheUsersNotes()
         {
             string tag = Guid.NewGuid().ToString("N");
-            AddCallNote(new { UserId = 3, Subject = "Tagged", Tags = new[] { "hull-" + tag, "fleet-" + tag } });
-            AddCallNote(new { UserId = 3, Subject = "Tagged again", Tags = new[] { "hull-" + tag } });
-            string[] tagList = Names(Get("getTagList/3"));
+            AddCallNote(new { UserId = 1, Subject = "Tagged", Tags = new[] { "hull-" + tag, "fleet-" + tag } });
+            AddCallNote(new { UserId = 1, Subject = "Tagged again", Tags = new[] { "hull-" + tag } });
+            string[] tagList = Names(Get("getTagList/1"));
             Assert.Contains("hull-" + tag + "=hull-" + tag, tagList);
             Assert.Equal(tagList.Distinct(), tagList);
-            Assert.Equal(new[] { "fleet-" + tag + "=fleet-" + tag }, Names(Get("getAllTags/3/FLEET-" + tag)));
+            Assert.Equal(new[] { "fleet-" + tag + "=fleet-" + tag }, Names(Get("getAllTags/1/FLEET-" + tag)));
         }
 
         [Fact]
