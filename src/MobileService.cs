@@ -132,11 +132,9 @@ namespace smartBrokerSuiteIB_V1_Wrapper
         {
             ServiceResponse<ActivityInternal.DTOActivity> serviceReponse = new ServiceResponse<ActivityInternal.DTOActivity>();
             this.activityOBJ = new ActivityInternal.ActivityMobileServiceClient();
-            ActivityInternal.DTOActivity callNoteList = new ActivityInternal.DTOActivity();
+            IList<ActivityInternal.DTOActivity> callNoteList = new List<ActivityInternal.DTOActivity>();
 
-            IList<ActivityInternal.DTOActivity> callNoteList1 = new List<ActivityInternal.DTOActivity>();
-
-            ActivityInternal.DTOActivity callNoteList2 = new ActivityInternal.DTOActivity();
+            ActivityInternal.DTOActivity callNote = new ActivityInternal.DTOActivity();
 
 
             try
@@ -146,9 +144,9 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 {
                     serviceReponse.Status = "Success";
                     serviceReponse.Message = "Activity for activity ID";
-                    callNoteList2 = this.activityOBJ.searchActivityById(Convert.ToInt32(UserId), CallNoteId);
-                    callNoteList1.Add(callNoteList2);
-                    serviceReponse.Data = callNoteList1;
+                    callNote = this.activityOBJ.searchActivityById(Convert.ToInt32(UserId), CallNoteId);
+                    callNoteList.Add(callNote);
+                    serviceReponse.Data = callNoteList;
                 }
                 else
                 {
@@ -172,8 +170,7 @@ namespace smartBrokerSuiteIB_V1_Wrapper
         {
             ServiceResponse<ActivityInternal.DTOActivity> serviceReponse = new ServiceResponse<ActivityInternal.DTOActivity>();
             this.activityOBJ = new ActivityInternal.ActivityMobileServiceClient();
-            ActivityInternal.DTOActivity callNoteList = new ActivityInternal.DTOActivity();
-            IList<ActivityInternal.DTOActivity> callNoteList1 = new List<ActivityInternal.DTOActivity>();
+            IList<ActivityInternal.DTOActivity> callNoteList = new List<ActivityInternal.DTOActivity>();
 
             try
             {
@@ -182,8 +179,8 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 {
                     serviceReponse.Status = "Success";
                     serviceReponse.Message = "Activities";
-                    callNoteList1 = this.activityOBJ.searchActvitiesByQuery(Convert.ToInt32(UserId), SearchText);
-                    serviceReponse.Data = callNoteList1;
+                    callNoteList = this.activityOBJ.searchActvitiesByQuery(Convert.ToInt32(UserId), SearchText);
+                    serviceReponse.Data = callNoteList;
                 }
                 else
                 {
@@ -638,9 +635,8 @@ namespace smartBrokerSuiteIB_V1_Wrapper
         {
             ServiceResponse<ActivityInternal.DTOActivity> serviceReponse = new ServiceResponse<ActivityInternal.DTOActivity>();
             this.activityOBJ = new ActivityInternal.ActivityMobileServiceClient();
+            ActivityInternal.DTOActivity callNote = new ActivityInternal.DTOActivity();
             IList<ActivityInternal.DTOActivity> callNoteList = new List<ActivityInternal.DTOActivity>();
-            ActivityInternal.DTOActivity callNoteList1 = new ActivityInternal.DTOActivity();
-            IList<ActivityInternal.DTOActivity> callNoteList2 = new List<ActivityInternal.DTOActivity>();
 
             try
             {
@@ -648,10 +644,10 @@ namespace smartBrokerSuiteIB_V1_Wrapper
                 if (ifValid == "ValidToken")
                 {
                     serviceReponse.Status = "Success";
-                    callNoteList1 = this.activityOBJ.getDraft(CallNoteId);
+                    callNote = this.activityOBJ.getDraft(CallNoteId);
                     serviceReponse.Message = "Draft data";
-                    callNoteList2.Add(callNoteList1);
-                    serviceReponse.Data = callNoteList2;
+                    callNoteList.Add(callNote);
+                    serviceReponse.Data = callNoteList;
                 }
                 else
                 {
